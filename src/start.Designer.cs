@@ -78,7 +78,7 @@ namespace SaveMyPaste
 			//Label2
 			//
 			this.Label2.AutoSize = true;
-			this.Label2.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 14.25f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+			this.Label2.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 14.25f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.Label2.Location = new global::System.Drawing.Point(47, 49);
 			this.Label2.Name = "Label2";
 			this.Label2.Size = new global::System.Drawing.Size(181, 24);
